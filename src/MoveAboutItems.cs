@@ -116,6 +116,20 @@ public class MoveAboutItems : MonoBehaviour
     }
 
     /// <summary>
+    /// Pressing inventory icon no makes item no the one in hand: its flag among 11-20 is set and
+    /// its Waku shown, the other nine flags cleared and frames hidden.
+    /// </summary>
+    public void ItemSelect(int no)
+    {
+        GameObject[] waku = { Waku1, Waku2, Waku3, Waku4, Waku5, Waku6, Waku7, Waku8, Waku9, Waku10 };
+        for (int i = 1; i <= 10; i++)
+        {
+            SingletonMonoBehaviour<FlagManager>.Instance.flags[10 + i] = (i == no);
+            waku[i - 1].SetActive(i == no);
+        }
+    }
+
+    /// <summary>
     /// Closing parks the panel at x = -1500, one page left of the first item page, clears flags
     /// 11-20 and hides all ten Waku objects. Flags 78-87, 104 and 105 are left as they are.
     /// </summary>
