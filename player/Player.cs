@@ -25,16 +25,17 @@ public static class Player
 			Scenes.Build(scene);
 		};
 		SceneManager.LoadScene("title");
-		Engine.Step(Frame);
+		Run(() => Engine.Step(Frame));
 	}
 
 	public static void Command(string line)
 	{
 		string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-		if (words.Length == 0) return;
-		sceneLoaded = false;
-		bool[] flags = Flags();
-		Dictionary<GameObject, string[]> objects = Engine.Objects.ToDictionary(go => go, Describe);
+		if (words.Length > 0) Run(() => Do(words));
+	}
+
+	private static void Do(string[] words)
+	{
 		try
 		{
 			switch (words[0])
@@ -59,8 +60,17 @@ public static class Player
 		}
 		catch (Exception e) when (e is FormatException || e is ArgumentException || e is IndexOutOfRangeException)
 		{
-			Console.WriteLine("Cannot do: " + line);
+			Console.WriteLine("Cannot do: " + string.Join(" ", words));
 		}
+	}
+
+	// Runs the action and prints what it changed.
+	private static void Run(Action action)
+	{
+		sceneLoaded = false;
+		bool[] flags = Flags();
+		Dictionary<GameObject, string[]> objects = Engine.Objects.ToDictionary(go => go, Describe);
+		action();
 		Report(flags, objects);
 	}
 

@@ -155,7 +155,7 @@ namespace UnityEngine
 		public static SystemLanguage systemLanguage = Language(Environment.GetEnvironmentVariable("LANG"));
 		public static NetworkReachability internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
 		public static string persistentDataPath = Path.Combine(
-			Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "RoomEscape");
+			Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.DoNotVerify), "RoomEscape");
 
 		public static SystemLanguage Language(string lang)
 		{
@@ -280,6 +280,7 @@ namespace UnityEngine
 			foreach (GameObject go in objects) Remove(go);
 			objects.Clear();
 			destroys.Clear();
+			pendingAwake.Clear();
 			routines.Clear();
 			Time.time = 0f;
 			QuitRequested = false;

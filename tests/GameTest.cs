@@ -53,6 +53,13 @@ public abstract class GameTest : IDisposable
 		Play("MovesTitle.NewScene", "wait 2.5");
 	}
 
+	/// <summary>Goes from the title to the scene: room1 by a new game, ending1 by its ending.</summary>
+	protected void GoTo(string scene)
+	{
+		if (scene != "title") EnterRoom();
+		if (scene == "ending1") Play("Moves.GameEnding1", "wait 3.5");
+	}
+
 	protected static bool[] Flags { get { return FlagManager.Instance.flags; } }
 
 	protected static float X(string name) { return GameObject.Find(name).transform.localPosition.x; }
