@@ -66,22 +66,10 @@ public static class Scenes
 		icon.Icon4_1 = new GameObject("Icon4_1");
 		icon.Icon6_1 = new GameObject("Icon6_1");
 
-		No45room1boxLAnswer boxL = Add<No45room1boxLAnswer>("No45room1boxLAnswer");
-		boxL.PanelRooms = rooms;
-		boxL.boxPicture = Sprites("boxL", 2);
-		boxL.boxButton = Buttons("boxL", 9, boxL.boxPicture[0]);
-		No45room1boxRAnswer boxR = Add<No45room1boxRAnswer>("No45room1boxRAnswer");
-		boxR.PanelRooms = rooms;
-		boxR.boxPicture = Sprites("boxR", 7);
-		boxR.boxButton = Buttons("boxR", 4, boxR.boxPicture[0]);
-		No45room3RAnswer room3R = Add<No45room3RAnswer>("No45room3RAnswer");
-		room3R.PanelRooms = rooms;
-		room3R.boxPicture = Sprites("room3R", 4);
-		room3R.boxButton = Buttons("room3R", 4, room3R.boxPicture[0]);
-		No45room33Answer room33 = Add<No45room33Answer>("No45room33Answer");
-		room33.PanelRooms = rooms;
-		room33.boxPicture = Sprites("room33", 8);
-		room33.boxButton = Buttons("room33", 4, room33.boxPicture[0]);
+		Puzzle<No45room1boxLAnswer>(rooms, "boxL", 9, 2);
+		Puzzle<No45room1boxRAnswer>(rooms, "boxR", 4, 7);
+		Puzzle<No45room3RAnswer>(rooms, "room3R", 4, 4);
+		Puzzle<No45room33Answer>(rooms, "room33", 4, 8);
 
 		No45Amime1 anime1 = Add<No45Amime1>("No45Amime1");
 		anime1.PanelRooms = rooms;
@@ -141,6 +129,21 @@ public static class Scenes
 		return window;
 	}
 
+	// A lock puzzle: its buttons show the first of its sprites.
+	private static void Puzzle<T>(GameObject rooms, string prefix, int buttons, int sprites) where T : Component, new()
+	{
+		T puzzle = Add<T>(typeof(T).Name);
+		Sprite[] pictures = Sprites(prefix, sprites);
+		Set(puzzle, "PanelRooms", rooms);
+		Set(puzzle, "boxPicture", pictures);
+		Set(puzzle, "boxButton", Buttons(prefix, buttons, pictures[0]));
+	}
+
+	private static void Set(Component script, string field, object value)
+	{
+		script.GetType().GetField(field).SetValue(script, value);
+	}
+
 	// Sets the fields field1 … fieldN of a script to new objects named prefix + field + number.
 	private static void Wire(Component script, string field, int count, string prefix, bool active)
 	{
@@ -148,7 +151,7 @@ public static class Scenes
 		{
 			GameObject go = new GameObject(prefix + field + i);
 			go.SetActive(active);
-			script.GetType().GetField(field + i).SetValue(script, go);
+			Set(script, field + i, go);
 		}
 	}
 
