@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -128,7 +129,7 @@ namespace UnityEngine
 	{
 		public float x, y, z;
 		public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
-		public override string ToString() { return "(" + x + ", " + y + ", " + z + ")"; }
+		public override string ToString() { return string.Format(CultureInfo.InvariantCulture, "({0}, {1}, {2})", x, y, z); }
 	}
 
 	public static class Time
@@ -157,7 +158,7 @@ namespace UnityEngine
 		public static string persistentDataPath = Path.Combine(
 			Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.DoNotVerify), "RoomEscape");
 
-		public static SystemLanguage Language(string lang)
+		private static SystemLanguage Language(string lang)
 		{
 			lang = lang ?? "";
 			return lang.StartsWith("ja") ? SystemLanguage.Japanese
@@ -359,7 +360,7 @@ namespace UnityEngine
 		}
 
 		/// <summary>Runs a coroutine up to its first yield; it stops when its owner is destroyed.</summary>
-		public static void StartRoutine(Object owner, IEnumerator body)
+		internal static void StartRoutine(Object owner, IEnumerator body)
 		{
 			Routine routine = new Routine { owner = owner, body = body };
 			if (Advance(routine)) routines.Add(routine);
