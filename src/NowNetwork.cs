@@ -9,7 +9,7 @@ public class NowNetwork : MonoBehaviour {
 	void Start() 
 	{
 		nextTime = Time.time;
-		den1 = this.GetComponent<GameObject>();
+		den1 = this.gameObject;
 	}
 
 	void Update()
@@ -19,7 +19,7 @@ public class NowNetwork : MonoBehaviour {
 		if((Time.time > nextTime )&&(SingletonMonoBehaviour<FlagManager>.Instance.flags[0]))
 		{
 			GameObject.Find ("on1").GetComponent<Image> ().enabled = ! GameObject.Find ("on1").GetComponent<Image> ().enabled;
-			nextTime += interval;
+			nextTime = Time.time + interval;
 		}
 		}
 }
