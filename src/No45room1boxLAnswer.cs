@@ -26,17 +26,17 @@ public class No45room1boxLAnswer : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		// スプライトの初期値
-		buttonNumber [0] =0;	// 黒
-		buttonNumber [1] =0;	// 黒
-		buttonNumber [2] =0;	// 黒
-		buttonNumber [3] =0;	// 黒
-		buttonNumber [4] =0;	// 黒
-		buttonNumber [5] =0;	// 黒
-		buttonNumber [6] =0;	// 黒
-		buttonNumber [7] =0;	// 黒
+		buttonNumber [0] =COLOR0;	// 黒
+		buttonNumber [1] =COLOR0;	// 黒
+		buttonNumber [2] =COLOR0;	// 黒
+		buttonNumber [3] =COLOR0;	// 黒
+		buttonNumber [4] =COLOR0;	// 黒
+		buttonNumber [5] =COLOR0;	// 黒
+		buttonNumber [6] =COLOR0;	// 黒
+		buttonNumber [7] =COLOR0;	// 黒
 		// Only the numbers are reset here. Button sprites keep whatever the scene assigned until
 		// each button is first pressed.
-		buttonNumber [8] =0;	// 黒
+		buttonNumber [8] =COLOR0;	// 黒
 	}
 	
 	// Update is called once per frame
@@ -113,10 +113,10 @@ public class No45room1boxLAnswer : MonoBehaviour {
 		// クリックしたボタンの値を1を加算
 		buttonNumber[buttonNo]++;
 		// 2以上だったら0に戻す
-		if (1 < buttonNumber [buttonNo]) {
+		if (COLOR1 < buttonNumber [buttonNo]) {
 			// Values cycle 0, 1, 0, so boxPicture needs at least two sprites. For example, three
 			// presses starting from 0 give 1, 0, 1.
-			buttonNumber [buttonNo] = 0;
+			buttonNumber [buttonNo] = COLOR0;
 		}
 		// クリックしたボタンのスプライトを変える
 		boxButton[buttonNo].GetComponent<Image>().sprite=boxPicture[buttonNumber[buttonNo]];
@@ -125,15 +125,15 @@ public class No45room1boxLAnswer : MonoBehaviour {
 	// 回答ボタンを押したとき
 	public void AnswerButton(){
 		// スプライトの番号がこのようになっていたら遷移する
-		if (buttonNumber [0] == 0 &&
-		    buttonNumber [1] == 1 &&
-		    buttonNumber [2] == 1 &&
-		    buttonNumber [3] == 1 &&
-		    buttonNumber [4] == 1 &&
-		    buttonNumber [5] == 1 &&
-		    buttonNumber [6] == 1 &&
-		    buttonNumber [7] == 0 &&
-		    buttonNumber [8] == 0) {
+		if (buttonNumber [0] == COLOR0 &&
+		    buttonNumber [1] == COLOR1 &&
+		    buttonNumber [2] == COLOR1 &&
+		    buttonNumber [3] == COLOR1 &&
+		    buttonNumber [4] == COLOR1 &&
+		    buttonNumber [5] == COLOR1 &&
+		    buttonNumber [6] == COLOR1 &&
+		    buttonNumber [7] == COLOR0 &&
+		    buttonNumber [8] == COLOR0) {
 			// 正解のジングル
 			SingletonMonoBehaviour<AudioManager>.Instance.PlaySE (4);
 

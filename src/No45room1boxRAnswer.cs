@@ -30,10 +30,10 @@ public class No45room1boxRAnswer : MonoBehaviour {
 
 	// スプライトの初期値
 	void Start () {
-		buttonNumber [0] =0;	// 猫0
-		buttonNumber [1] =0;	// 猫0
-		buttonNumber [2] =0;	// 猫0
-		buttonNumber [3] =0;	// 猫0
+		buttonNumber [0] =COLOR0;	// 猫0
+		buttonNumber [1] =COLOR0;	// 猫0
+		buttonNumber [2] =COLOR0;	// 猫0
+		buttonNumber [3] =COLOR0;	// 猫0
 		
 	
 	}
@@ -76,10 +76,10 @@ public class No45room1boxRAnswer : MonoBehaviour {
 		// クリックしたボタンの値を1を加算
 		buttonNumber[buttonNo]++;
 		// 7以上だったら0に戻す
-		if (6 < buttonNumber [buttonNo]) {
+		if (COLOR6 < buttonNumber [buttonNo]) {
 			// After 6 the value wraps to 0, so boxPicture needs seven entries. Reaching 6 from the
 			// start takes six presses, and seven presses return a button to 0.
-			buttonNumber [buttonNo] = 0;
+			buttonNumber [buttonNo] = COLOR0;
 		}
 		// クリックしたボタンのスプライトを変える
 		boxButton[buttonNo].GetComponent<Image>().sprite=boxPicture[buttonNumber[buttonNo]];
@@ -88,10 +88,10 @@ public class No45room1boxRAnswer : MonoBehaviour {
 	// 回答ボタンを押したとき
 	public void AnswerButton(){
 		// スプライトの番号がこのようになっていたら遷移する
-		if (buttonNumber [0] == 4 &&
-		    buttonNumber [1] == 5 &&
-		    buttonNumber [2] == 3 &&
-		    buttonNumber [3] == 6 &&		// 無し 
+		if (buttonNumber [0] == COLOR4 &&
+		    buttonNumber [1] == COLOR5 &&
+		    buttonNumber [2] == COLOR3 &&
+		    buttonNumber [3] == COLOR6 &&		// 無し 
 		    FlagManager.Instance.flags[109]) {
 			// 正解のジングル
 			SingletonMonoBehaviour<AudioManager>.Instance.PlaySE (4);

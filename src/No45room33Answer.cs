@@ -31,10 +31,10 @@ public class No45room33Answer : MonoBehaviour {
 
 	// スプライトの初期値
 	void Start () {
-		buttonNumber [0] =0;	// 0
-		buttonNumber [1] =0;	// 0
-		buttonNumber [2] =0;	// 0
-		buttonNumber [3] =0;	// 0
+		buttonNumber [0] =NUMBER0;	// 0
+		buttonNumber [1] =NUMBER0;	// 0
+		buttonNumber [2] =NUMBER0;	// 0
+		buttonNumber [3] =NUMBER0;	// 0
 		
 	}
 
@@ -76,9 +76,9 @@ public class No45room33Answer : MonoBehaviour {
 		// クリックしたボタンの値を1を加算
 		buttonNumber[buttonNo]++;
 		// 8以上だったら0に戻す
-		if (7 < buttonNumber [buttonNo]) {
+		if (NUMBER7 < buttonNumber [buttonNo]) {
 			// After 7 the value wraps to 0, so boxPicture needs eight entries.
-			buttonNumber [buttonNo] = 0;
+			buttonNumber [buttonNo] = NUMBER0;
 		}
 		// クリックしたボタンのスプライトを変える
 		boxButton[buttonNo].GetComponent<Image>().sprite=boxPicture[buttonNumber[buttonNo]];
@@ -87,10 +87,10 @@ public class No45room33Answer : MonoBehaviour {
 	// 回答ボタンを押したとき
 	public void AnswerButton(){
 		// スプライトの番号がこのようになっていたら遷移する
-		if (buttonNumber [0] == 0 &&
-		    buttonNumber [1] == 5 &&
-		    buttonNumber [2] == 6 &&
-		    buttonNumber [3] == 3) {
+		if (buttonNumber [0] == NUMBER0 &&
+		    buttonNumber [1] == NUMBER5 &&
+		    buttonNumber [2] == NUMBER6 &&
+		    buttonNumber [3] == NUMBER3) {
 			// 正解のジングル
 			SingletonMonoBehaviour<AudioManager>.Instance.PlaySE (4);
 			

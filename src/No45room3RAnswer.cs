@@ -71,10 +71,10 @@ public class No45room3RAnswer : MonoBehaviour {
 		// クリックしたボタンの値を1を加算
 		buttonNumber[buttonNo]++;
 		// 4以上だったら0に戻す
-		if (3 < buttonNumber [buttonNo]) {
+		if (COLOR3 < buttonNumber [buttonNo]) {
 			// After 3 the value wraps to 0, so four presses bring a button back to where it
 			// started.
-			buttonNumber [buttonNo] = 0;
+			buttonNumber [buttonNo] = COLOR0;
 		}
 		// クリックしたボタンのスプライトを変える
 		boxButton[buttonNo].GetComponent<Image>().sprite=boxPicture[buttonNumber[buttonNo]];
@@ -83,10 +83,10 @@ public class No45room3RAnswer : MonoBehaviour {
 	// 回答ボタンを押したとき
 	public void AnswerButton(){
 		// スプライトの番号がこのようになっていたら遷移する
-		if (buttonNumber [0] == 2 &&
-		    buttonNumber [1] == 3 &&
-		    buttonNumber [2] == 1 &&
-		    buttonNumber [3] == 2
+		if (buttonNumber [0] == COLOR2 &&
+		    buttonNumber [1] == COLOR3 &&
+		    buttonNumber [2] == COLOR1 &&
+		    buttonNumber [3] == COLOR2
 		    && FlagManager.Instance.flags[106]) {
 			// 正解のジングル
 			SingletonMonoBehaviour<AudioManager>.Instance.PlaySE (4);
