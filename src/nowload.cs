@@ -25,7 +25,7 @@ public class nowload : MonoBehaviour {
 		time = time + Time.deltaTime;
 		
 		if (time > Del_time) {
-			loadingImg.gameObject.SetActive(false);
+			loadingImg.SetActive(false);
 		}
 	}
 }
